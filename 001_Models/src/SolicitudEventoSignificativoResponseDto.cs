@@ -1,0 +1,25 @@
+namespace Models
+{
+    /// <summary>
+    /// Answer to registering a significant event; codigoRecepcion is needed to send its invoice
+    /// package.
+    /// </summary>
+    public class SolicitudEventoSignificativoResponseDto
+    {
+        public  string codigoDescripcion { get; set; }
+        public  int codigoEstado { get; set; }
+        public  bool codigoEstadoSpecified { get; set; }
+        public  string codigoRecepcion { get; set; }
+        public MensajesListDto[]  mensajesList { get; set; }
+        public  bool transaccion { get; set; }
+        public  bool transaccionSpecified { get; set; }
+    }
+    /// <summary>
+    /// Message shared by many answers; codigo is a string here, not an int.
+    /// </summary>
+    public class MensajesListDto
+    {
+        public string codigo { get; set; }
+        public string descripcion { get; set; }
+    }
+}
