@@ -6,7 +6,7 @@ namespace Models
     /// Response to an event query; transaccion reports whether the call succeeded and menserror
     /// carries an error text set outside the service payload.
     /// </summary>
-    public class ConsultaEventoResponseDto
+    public partial class ConsultaEventoResponseDto
     {
         /// <summary>
         /// Single reception code on the response itself; each listed event in listaCodigos carries

@@ -4,7 +4,7 @@ namespace Models
     /// Service message with file and detail positions, so a batch error can be traced to a file and
     /// line; each value has its own Specified flag.
     /// </summary>
-    public class MensajesListDto
+    public partial class MensajesListDto
     {
         public bool advertencia { get; set; }
         public bool advertenciaSpecified { get; set; }

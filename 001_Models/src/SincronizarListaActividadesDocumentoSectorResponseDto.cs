@@ -5,7 +5,7 @@ namespace Models;
 /// </summary>
 public class SincronizarListaActividadesDocumentoSectorResponseDto
 {
-    public CatalogoActividadDocumentoSectorDto[] listaActividadesDocumentoSector { get; set; }
+    public SincronizarListaActividadesDocumentoSectorDto[] listaActividadesDocumentoSector { get; set; }
     public MensajesListDto[] mensajesList { get; set; }
     public bool transaccion { get; set; }
     public string menserror { get; set; }

@@ -15,11 +15,9 @@ namespace Models
         public  bool transaccionSpecified { get; set; }
     }
     /// <summary>
-    /// Message shared by many answers; codigo is a string here, not an int.
+    /// Message shared by many answers.
     /// </summary>
-    public class MensajesListDto
+    public partial class MensajesListDto
     {
-        public string codigo { get; set; }
-        public string descripcion { get; set; }
     }
 }

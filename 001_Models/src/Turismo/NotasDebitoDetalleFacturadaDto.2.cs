@@ -3,7 +3,7 @@ namespace Models.Turismo
     /// <summary>
     /// Links a debit-note detail line to the invoice that billed it.
     /// </summary>
-    public class NotasDebitoDetalleFacturadaDto
+    public partial class NotasDebitoDetalleFacturadaDto
     {
         public int SucursalId { get; set; }
         public int FacturaCabeceraId { get; set; }

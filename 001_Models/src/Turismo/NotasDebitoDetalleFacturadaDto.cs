@@ -3,13 +3,12 @@ namespace Models.Turismo
     /// <summary>
     /// Debit note line billed on an invoice.
     /// </summary>
-    public class NotasDebitoDetalleFacturadaDto
+    public partial class NotasDebitoDetalleFacturadaDto
     {
         public int ventaId { get; set; }
         public int clienteId { get; set; }
         public int ventaIdNdCD { get; set; }
         public string fecha { get; set; }
-        public int sucursalId { get; set; }
         public int codigoEntidad { get; set; }
         public int ventaDetalleId { get; set; }
         /// <summary>

@@ -1,0 +1,11 @@
+using System.Text.Json;
+
+namespace Herramientas;
+
+public static class SerializarJson
+{
+    public static T DesSerializar<T>(string pJson)
+    {
+        return JsonSerializer.Deserialize<T>(pJson);
+    }
+}

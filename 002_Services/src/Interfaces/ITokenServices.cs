@@ -1,0 +1,8 @@
+using Models;
+
+namespace Services.Interfaces;
+
+public interface ITokenServices
+{
+    ResultadoDto GenerarToken(TokenRequestDto requestDto);
+}

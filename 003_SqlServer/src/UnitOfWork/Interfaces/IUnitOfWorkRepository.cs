@@ -1,0 +1,8 @@
+using Repository.Interfaces;
+
+namespace UnitOfWork.Interfaces;
+
+public interface IUnitOfWorkRepository
+{
+    IWebApiRepository WebApiRepository { get; }
+}
