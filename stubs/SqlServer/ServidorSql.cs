@@ -13,6 +13,7 @@ public class ServidorSql
 {
     private const int TamanoPaquete = 4096;
     private const string NombreServidor = "SqlServerStub";
+    private static readonly JsonSerializerOptions OpcionesJson = new() { Encoder = JavaScriptEncoder.UnsafeRelaxedJsonEscaping };
 
     private readonly TcpListener _listener;
     private readonly string _password;
@@ -94,7 +95,7 @@ public class ServidorSql
                     }
                 }
             }
-            catch (Exception ex) when (ex is IOException || ex is EndOfStreamException)
+            catch (IOException)
             {
                 // the client closed the connection
             }
@@ -171,9 +172,7 @@ public class ServidorSql
 
         var procedimiento = UltimaParte(nombre);
         List<string> textos;
-        if (procedimiento.StartsWith("pa", StringComparison.OrdinalIgnoreCase)
-            && procedimiento.EndsWith("InsertUpdate", StringComparison.OrdinalIgnoreCase)
-            && _entidades.TryGetValue(procedimiento[2..^"InsertUpdate".Length], out textos))
+        if (BuscarEntidad(procedimiento, "InsertUpdate", out textos))
         {
             var entidad = parametros.GetValueOrDefault("@pEntidad");
             lock (textos)
@@ -182,14 +181,12 @@ public class ServidorSql
             }
             return Respuesta(w => EscribirFila(w, 0, entidad, ""));
         }
-        if (procedimiento.StartsWith("pa", StringComparison.OrdinalIgnoreCase)
-            && procedimiento.EndsWith("Consultas", StringComparison.OrdinalIgnoreCase)
-            && _entidades.TryGetValue(procedimiento[2..^"Consultas".Length], out textos))
+        if (BuscarEntidad(procedimiento, "Consultas", out textos))
         {
             string lista;
             lock (textos)
             {
-                lista = JsonSerializer.Serialize(textos, new JsonSerializerOptions { Encoder = JavaScriptEncoder.UnsafeRelaxedJsonEscaping });
+                lista = JsonSerializer.Serialize(textos, OpcionesJson);
             }
             return Respuesta(w => EscribirFila(w, 0, lista, ""));
         }
@@ -198,6 +195,17 @@ public class ServidorSql
             EscribirError(w, 2812, 16, $"Could not find stored procedure '{nombre}'.");
             EscribirDone(w, 0xFE, 0x02);
         });
+    }
+
+    /// <summary>
+    /// The texts kept for entity X when pProcedimiento is pa{X}{pSufijo} and X is held.
+    /// </summary>
+    private bool BuscarEntidad(string pProcedimiento, string pSufijo, out List<string> pTextos)
+    {
+        pTextos = null;
+        return pProcedimiento.StartsWith("pa", StringComparison.OrdinalIgnoreCase)
+            && pProcedimiento.EndsWith(pSufijo, StringComparison.OrdinalIgnoreCase)
+            && _entidades.TryGetValue(pProcedimiento[2..^pSufijo.Length], out pTextos);
     }
 
     /// <summary>
