@@ -3,11 +3,11 @@ using System.Collections.Generic;
 namespace Models
 {
     /// <summary>
-    /// Taxpayer ID check result; mensajeList has no public modifier, so it is private.
+    /// Taxpayer ID check result and the messages it returns.
     /// </summary>
     public class VerificaNitResponseDto
     {
-        List<VerificaNitMensajeListDto> mensajeList { get; set; }
+        public List<VerificaNitMensajeListDto> mensajeList { get; set; }
         public bool transaccion { get; set; }
         public bool transaccionSpecified { get; set; }
     }
