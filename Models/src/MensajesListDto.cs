@@ -1,10 +1,11 @@
 namespace Models
 {
     /// <summary>
+    /// Message shared by many answers.
     /// Service message with file and detail positions, so a batch error can be traced to a file and
     /// line; each value has its own Specified flag.
     /// </summary>
-    public partial class MensajesListDto
+    public class MensajesListDto
     {
         public bool advertencia { get; set; }
         public bool advertenciaSpecified { get; set; }

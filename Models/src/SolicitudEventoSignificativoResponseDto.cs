@@ -14,10 +14,4 @@ namespace Models
         public  bool transaccion { get; set; }
         public  bool transaccionSpecified { get; set; }
     }
-    /// <summary>
-    /// Message shared by many answers.
-    /// </summary>
-    public partial class MensajesListDto
-    {
-    }
 }
