@@ -1,5 +1,4 @@
 using Microsoft.Extensions.Configuration;
-using Microsoft.Extensions.Hosting;
 using Models;
 using Herramientas;
 using Services.Interfaces;
@@ -8,13 +7,11 @@ namespace Services;
 public class TokenServices : ITokenServices
 {
     private readonly IConfiguration _configuration;
-    private readonly IHostEnvironment _environment;
 
     public SettingDto SettingDto { get; set; }
-    public TokenServices(IConfiguration configuration, IHostEnvironment environment, SettingDto settingDto)
+    public TokenServices(IConfiguration configuration, SettingDto settingDto)
     {
         _configuration = configuration;
-        _environment = environment;
 
         SettingDto = settingDto;
     }
@@ -24,7 +21,6 @@ public class TokenServices : ITokenServices
         try
         {
 
-            var pathSetting = _environment.ContentRootPath + "\\wwwroot\\Setting\\SettingsEnviroment.json";
             var wCoi = _configuration["WCoi"];
             var IdEmpresaEncry = SettingDto.SIADCOSRLID;
             var jwtKey = SettingDto.JWTKEY;
